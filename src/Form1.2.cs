@@ -13,6 +13,59 @@ namespace Doom_Launcher
 	public partial class Form1 : Form
 	{
         /// <summary>
+        /// StartGame: fills pwadlisted with the loader's PWADs in their order, each a quoted full
+        /// path, starting and ending with a space (empty with no PWAD), then starts the game
+        /// type that gametypechex shows.
+        /// </summary>
+        private void button6_Click(object sender, EventArgs e)
+        {
+            pwadlisted.Text = "";
+            foreach (string pwad in pwadloader.Items)
+            {
+                pwadlisted.Text += " \"" + PwadDir.Text + "\\" + pwad + "\"";
+            }
+            if (pwadlisted.Text != "")
+            {
+                pwadlisted.Text += " ";
+            }
+            switch (gametypechex.Text)
+            {
+                case "シングルプレイ":
+                case "Singleplayer":
+                    singleplayerline();
+                    break;
+                case "サーバーに参加":
+                case "Join Server":
+                    multiplayerline();
+                    break;
+                case "サーバーをホスト":
+                case "Host Server":
+                    multiplayerhostline();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Starts a single-player game: the IWAD, the PWADs, then the map, skill and option
+        /// fragments, each carrying its own trailing space.
+        /// </summary>
+        void singleplayerline()
+        {
+            try
+            {
+                string line = " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + label18.Text + label1.Text + comandparabox.Text + " " + cmdlineparam.Text;
+                Process.Start(searchbox.Text, line);
+                last_cmdline.Text = searchbox.Text + line;
+                if (Startsourceporttoclose.Checked)
+                    Application.Exit();
+            }
+            catch
+            {
+                Sourceportnotfound();
+            }
+        }
+
+        /// <summary>
         /// Joins a network game. Every command-line piece is concatenated with no separator added,
         /// so each piece must carry its own leading or trailing space.
         /// </summary>
@@ -297,7 +350,7 @@ namespace Doom_Launcher
                     break;
 
                 case "8ab6d0527a29efdc1ef200e5687b5cae":
-                    gamename.Text = ("Ultimate Doom\r\nDoom Classic Unity Port\r\n   unknown version");
+                    gamename.Text = ("DoomⅡ: Hell on Earth\r\nDoom Classic Unity Port\r\n   unknown version");
                     doom2warp();
                     break;
 
@@ -335,7 +388,7 @@ namespace Doom_Launcher
                     break;
 
                 case "ae76c20366ff685d3bb9fab11b148b84":
-                    gamename.Text = ("TNT: Evilution\r\nDoom Classic Unity Port\r\n    unknown version");
+                    gamename.Text = ("The Plutonia Experiment\r\nDoom Classic Unity Port\r\n    unknown version");
                     doom2warp();
                     break;
 

@@ -173,39 +173,39 @@ namespace Doom_Launcher
 
             if (StartingMapBox.Text == "Map32")
             {
-                label18.Text = "-warp 32";
+                label18.Text = "-warp 32 ";
             }
             if (StartingMapBox.Text == "Map33")
             {
-                label18.Text = "-warp 33";
+                label18.Text = "-warp 33 ";
             }
             if (StartingMapBox.Text == "Map34")
             {
-                label18.Text = "-warp 34";
+                label18.Text = "-warp 34 ";
             }
             if (StartingMapBox.Text == "Map35")
             {
-                label18.Text = "-warp 35";
+                label18.Text = "-warp 35 ";
             }
             if (StartingMapBox.Text == "Map36")
             {
-                label18.Text = "-warp 36";
+                label18.Text = "-warp 36 ";
             }
             if (StartingMapBox.Text == "Map37")
             {
-                label18.Text = "-warp 37";
+                label18.Text = "-warp 37 ";
             }
             if (StartingMapBox.Text == "Map38")
             {
-                label18.Text = "-warp 38";
+                label18.Text = "-warp 38 ";
             }
             if (StartingMapBox.Text == "Map39")
             {
-                label18.Text = "-warp 39";
+                label18.Text = "-warp 39 ";
             }
             if (StartingMapBox.Text == "Map40")
             {
-                label18.Text = "-warp 40";
+                label18.Text = "-warp 40 ";
             }
 
 
@@ -744,13 +744,18 @@ namespace Doom_Launcher
             Help form2 = new Help();
             form2.Show();
         }
+        /// <summary>
+        /// The update server: DOOM_LAUNCHER_UPDATE_SERVER when it is set, else the official one.
+        /// </summary>
+        string UpdateServer => Environment.GetEnvironmentVariable("DOOM_LAUNCHER_UPDATE_SERVER") ?? "https://launcher-updates.example";
+
         private void 更新確認ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             try
             {
                 //クラスのインスタンスを作成
                 WebClient wc = new WebClient();
-                wc.DownloadFile("https://launcher-updates.example/ZDoom-Based-Engine-Launcher/master/Update/version.txt", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg");
+                wc.DownloadFile(UpdateServer + "/ZDoom-Based-Engine-Launcher/master/Update/version.txt", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg");
                 wc.Dispose();
                 StreamReader sr = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg", Encoding.GetEncoding("Shift_JIS"));
                 //ファイルの内容を入力
@@ -812,7 +817,7 @@ namespace Doom_Launcher
         private void updatecheckdownload()
         {
             WebClient wc = new WebClient();
-            wc.DownloadFile("https://launcher-updates.example/ZDBL/Update/Doom_Launcher_Updater.exe", zdel_location.Text + @"\Doom Launcher Updater.exe");
+            wc.DownloadFile(UpdateServer + "/ZDBL/Update/Doom_Launcher_Updater.exe", zdel_location.Text + @"\Doom Launcher Updater.exe");
             wc.Dispose();
             Process.Start(zdel_location.Text + @"\Doom Launcher Updater.exe");
             Application.Exit();

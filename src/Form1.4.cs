@@ -259,6 +259,18 @@ namespace Doom_Launcher
         {
             Process.Start(PwadDir.Text);
         }
+
+        //ランチャーのフォルダを開く
+        private void 読み込んでいるフォルダを開くToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Process.Start(zdel_location.Text);
+        }
+
+        //終了
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
         #endregion
         /// <summary>
         /// Deathmatch forces "no enemy" on and locks key sharing off, because shared keys only
@@ -321,18 +333,6 @@ namespace Doom_Launcher
         /// </summary>
         private void enabledisable_run()
         {
-            #region ゲームタイトルReload
-
-            // The game title is fixed here for the Steam Doom 64 build before the engine-specific
-            // switch runs.
-            if (srcport_vers.Text == "Doom 64 (Steam-KEX)")
-            {
-                gamename.Text = "Doom 64 - Steam Re-Relase";
-                strifewarp();
-            }
-
-            #endregion
-
             #region ソースポートが変更されたときのイベント
 
             //ソースポートリストから使用したいソースポートを選択する。
@@ -345,6 +345,18 @@ namespace Doom_Launcher
             // srcport_vers is read after get_srcport_info, so the switch below sees the version of
             // the engine just selected rather than the previous one.
             get_srcport_info();
+
+            #region ゲームタイトルReload
+
+            // The game title is fixed here for the Steam Doom 64 build before the engine-specific
+            // switch runs.
+            if (srcport_vers.Text == "Doom 64 (Steam-KEX)")
+            {
+                gamename.Text = "Doom 64 - Steam Re-Relase";
+                strifewarp();
+            }
+
+            #endregion
 
             //ソースポートの種類のよって起動オプションの設定が変更されたり、選択できないオプションが表示されるのでその設定
             switch (srcport_vers.Text)
@@ -741,7 +753,7 @@ namespace Doom_Launcher
             {
                 switch (srcport_vers.Text)
                 {
-                    case "chocolate-doom.exe":
+                    case "Chocolate Doom":
                         if (fullwchexbox.Checked)
                         {
                             // Unchecking Fullscreen first keeps the two window options from both
@@ -1078,10 +1090,10 @@ Environment.SpecialFolder.ApplicationData)
                 }
 
 
-                //セーブの画像をpictureboxに表示する。
-                savepic.ImageLocation = System.Environment.GetFolderPath(
+                //セーブの画像をpictureboxに表示する。managed IOで読むので、バックスラッシュのパスもMonoで読める。
+                savepic.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(System.Environment.GetFolderPath(
 Environment.SpecialFolder.ApplicationData)
-    + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\save_file_temp\savepic.png";
+    + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\save_file_temp\savepic.png")));
 
 
                 //コマンドパラメーターにロードするセーブを追加する

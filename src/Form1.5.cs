@@ -105,8 +105,9 @@ namespace Doom_Launcher
         }
 
         /// <summary>
-        /// The selected row supplies the engine version from column 1 and the search text from
-        /// column 2. The search text is wrapped in quotes so it is searched as a phrase.
+        /// The selected row supplies the engine version from column 1 and the program's path from
+        /// column 2. The path is kept as it is, without quotes, because Process.Start takes it as
+        /// the file name and cannot start a name wrapped in quotes.
         /// </summary>
         private void get_srcport_info()
         {
@@ -119,7 +120,7 @@ namespace Doom_Launcher
                 listViewItem = listView1.SelectedItems[0];
                 string text = listViewItem.SubItems[1].Text;
                 string text2 = listViewItem.SubItems[2].Text;
-                searchbox.Text = "\"" + text2 + "\"";
+                searchbox.Text = text2;
                 srcport_vers.Text = text;
             }
             catch (ArgumentOutOfRangeException)
@@ -262,10 +263,10 @@ namespace Doom_Launcher
             // either UI language routes to the same handler.
             switch (gametypechex.Text)
             {
-                case "Join Game":
+                case "Join Server":
                     join_password();
                     break;
-                case "Host Game":
+                case "Host Server":
                     host_password();
                     break;
                 case "サーバーに参加":

@@ -1,5 +1,8 @@
+using System;
 using System.ComponentModel;
+using System.IO;
 using System.IO.Compression;
+using System.Text;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Windows;
@@ -219,6 +222,85 @@ namespace Doom_Launcher
             // NullReferenceException. Changing the designer's default text for that box has no
             // effect at startup, since this assignment overwrites it.
             zdel_location.Text = Application.StartupPath;
+        }
+
+        /// <summary>
+        /// Reads the settings that SettingsForm wrote into the config folder and fills the form
+        /// from them. Without noc.sfg the update check runs here, at start-up.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string config = SettingsForm.ConfigDir;
+            IwadDir.Text = File.ReadAllText(config + "iwad.sfg");
+            PwadDir.Text = File.ReadAllText(config + "pwad.sfg");
+            IwadGet();
+            PwadGet();
+            // One line a source port: name, engine, path. comboBox1 holds the names in the same
+            // order, because enabledisable_run selects the list item by comboBox1's index.
+            foreach (string line in File.ReadAllLines(config + "cv.lvg", Encoding.UTF8))
+            {
+                if (line != "")
+                {
+                    listView1.Items.Add(new ListViewItem(line.Split(new[] { ',' }, 3)));
+                    comboBox1.Items.Add(line.Split(',')[0]);
+                }
+            }
+            if (File.Exists(config + "sav_folder.sfg"))
+            {
+                save_folder_loclabel.Text = File.ReadAllText(config + "sav_folder.sfg");
+            }
+            get_zds_refresh_event();
+            if (File.Exists(config + "lg.sfg"))
+            {
+                toolStripDropDownButton1.Text = "File(&F)";
+                language_en();
+                更新確認を有効化ToolStripMenuItem.Text = "Disable Update Check at Startup(&D)";
+            }
+            if (File.Exists(config + "lclose.sfg"))
+            {
+                Startsourceporttoclose.Checked = true;
+            }
+            label19.Text = typeof(Form1).Assembly.GetName().Version.ToString(2);
+            // The designer's placeholder texts would otherwise go into every command line.
+            label1.Text = "";
+            label18.Text = "";
+            gametypechex.SelectedIndex = 0;
+            if (File.Exists(config + "noc.sfg"))
+            {
+                if (toolStripDropDownButton1.Text == "File(&F)") { 更新確認を有効化ToolStripMenuItem.Text = "Activate Update Check at Startup(&A)"; }
+                else { 更新確認を有効化ToolStripMenuItem.Text = "起動時の更新確認を有効化(&A)"; }
+            }
+            else
+            {
+                更新確認ToolStripMenuItem_Click_1(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Saves the IP and port number into ipport.sfg, one a line.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            StreamWriter sw = new StreamWriter(SettingsForm.ConfigDir + "ipport.sfg", false, Encoding.GetEncoding("shift_jis"));
+            sw.Write(ipBox.Text + "\r\n" + PortBox.Text);
+            sw.Close();
+        }
+
+        /// <summary>
+        /// Loads the IP and port number that button1_Click saved. With nothing saved yet the boxes
+        /// stay as they are.
+        /// </summary>
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (!File.Exists(SettingsForm.ConfigDir + "ipport.sfg"))
+            {
+                if (toolStripDropDownButton1.Text == "File(&F)") { MessageBox.Show("No IP and port number have been saved yet.", "Load", MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                else { MessageBox.Show("保存されたIPとポート番号はまだありません。", "ロード", MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                return;
+            }
+            string[] saved = File.ReadAllText(SettingsForm.ConfigDir + "ipport.sfg", Encoding.GetEncoding("shift_jis")).Split(new[] { "\r\n" }, StringSplitOptions.None);
+            ipBox.Text = saved[0];
+            PortBox.Text = saved[1];
         }
     }
 }
