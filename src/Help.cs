@@ -31,7 +31,7 @@ namespace Doom_Launcher
                     "Save and Load keep the IP and port number. Click Launch Doom to start.\r\n\r\n" +
                     "Advanced Settings tabs: sound, enemies, window, renderer, resolution and custom command-line parameters.\r\n\r\n" +
                     "Save Game: choose a save to see its information and screenshot, and to load it at launch.\r\n\r\n" +
-                    "Settings: Settings(&S) restarts the launcher and asks for the folders, source ports and language again.";
+                    "Settings: Settings... in the Settings menu restarts the launcher and asks for the folders, source ports and language again.";
             }
         }
 
@@ -56,7 +56,7 @@ namespace Doom_Launcher
                 "保存とロードでIPとポート番号を保存、読み込みできます。起動ボタンで開始します。\r\n\r\n" +
                 "詳細設定タブ: サウンド、敵、ウィンドウ、レンダラー、解像度、カスタムコマンドラインパラメーターを設定します。\r\n\r\n" +
                 "セーブデータ: セーブを選ぶと情報とスクリーンショットが表示され、起動時にそのセーブを読み込みます。\r\n\r\n" +
-                "設定: 設定(&S)でランチャーを再起動し、フォルダ、ソースポート、言語を設定し直します。";
+                "設定: 設定メニューの設定...でランチャーを再起動し、フォルダ、ソースポート、言語を設定し直します。";
             // 
             // Help
             // 
