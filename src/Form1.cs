@@ -231,24 +231,18 @@ namespace Doom_Launcher
         private void Form1_Load(object sender, EventArgs e)
         {
             string config = SettingsForm.ConfigDir;
-            IwadDir.Text = File.ReadAllText(config + "iwad.sfg");
-            PwadDir.Text = File.ReadAllText(config + "pwad.sfg");
+            IwadDir.Text = SettingsForm.ReadSetting("iwad.sfg");
+            PwadDir.Text = SettingsForm.ReadSetting("pwad.sfg");
             IwadGet();
             PwadGet();
-            // One line a source port: name, engine, path. comboBox1 holds the names in the same
-            // order, because enabledisable_run selects the list item by comboBox1's index.
-            foreach (string line in File.ReadAllLines(config + "cv.lvg", Encoding.UTF8))
+            // comboBox1 holds the names in listView1's order, because enabledisable_run selects
+            // the list item by comboBox1's index.
+            foreach (string[] port in SettingsForm.ReadPorts())
             {
-                if (line != "")
-                {
-                    listView1.Items.Add(new ListViewItem(line.Split(new[] { ',' }, 3)));
-                    comboBox1.Items.Add(line.Split(',')[0]);
-                }
+                listView1.Items.Add(new ListViewItem(port));
+                comboBox1.Items.Add(port[0]);
             }
-            if (File.Exists(config + "sav_folder.sfg"))
-            {
-                save_folder_loclabel.Text = File.ReadAllText(config + "sav_folder.sfg");
-            }
+            save_folder_loclabel.Text = SettingsForm.ReadSetting("sav_folder.sfg");
             get_zds_refresh_event();
             if (File.Exists(config + "lg.sfg"))
             {

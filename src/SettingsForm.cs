@@ -52,12 +52,12 @@ namespace Doom_Launcher
 
         private void SettingsForm_Load(object sender, EventArgs e)
         {
-            iwadbox.Text = readsetting("iwad.sfg");
-            pwadbox.Text = readsetting("pwad.sfg");
-            savebox.Text = readsetting("sav_folder.sfg");
-            foreach (string line in readsetting("cv.lvg").Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+            iwadbox.Text = ReadSetting("iwad.sfg");
+            pwadbox.Text = ReadSetting("pwad.sfg");
+            savebox.Text = ReadSetting("sav_folder.sfg");
+            foreach (string[] port in ReadPorts())
             {
-                portlist.Items.Add(new ListViewItem(line.Split(new[] { ',' }, 3)));
+                portlist.Items.Add(new ListViewItem(port));
             }
             if (File.Exists(ConfigDir + "lg.sfg"))
             {
@@ -80,9 +80,23 @@ namespace Doom_Launcher
             }
         }
 
-        private string readsetting(string name)
+        /// <summary>
+        /// A setting file's text, or "" when the file does not exist.
+        /// </summary>
+        public static string ReadSetting(string name)
         {
             return File.Exists(ConfigDir + name) ? File.ReadAllText(ConfigDir + name, Encoding.UTF8) : "";
+        }
+
+        /// <summary>
+        /// The source ports in cv.lvg, one line a port: name, engine, path.
+        /// </summary>
+        public static IEnumerable<string[]> ReadPorts()
+        {
+            foreach (string line in ReadSetting("cv.lvg").Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                yield return line.Split(new[] { ',' }, 3);
+            }
         }
 
         private void folderbutton_Click(object sender, EventArgs e)

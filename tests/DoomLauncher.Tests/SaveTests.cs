@@ -30,7 +30,8 @@ namespace DoomLauncher.Tests
             using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
                 using (StreamWriter json = new StreamWriter(zip.CreateEntry("info.json").Open())) json.Write(info);
-                using (Stream pic = zip.CreateEntry("savepic.png").Open()) pic.Write(Picture(width), 0, Picture(width).Length);
+                byte[] png = Picture(width);
+                using (Stream pic = zip.CreateEntry("savepic.png").Open()) pic.Write(png, 0, png.Length);
             }
         }
 
