@@ -62,6 +62,8 @@ namespace Doom_Launcher
             // Form2
             // 
             this.AcceptButton = this.button1;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(344, 130);
             this.Controls.Add(this.titlelabel);
             this.Controls.Add(this.versionlabel);

@@ -60,6 +60,8 @@ namespace Doom_Launcher
             // 
             // Help
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(480, 360);
             this.Controls.Add(this.helptext);
             this.Name = "Help";

@@ -345,6 +345,8 @@ namespace Doom_Launcher
             // 
             this.AcceptButton = this.okbutton;
             this.CancelButton = this.cancelbutton;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(528, 378);
             this.Controls.Add(this.iwadlabel);
             this.Controls.Add(this.iwadbox);
