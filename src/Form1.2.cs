@@ -105,16 +105,17 @@ namespace Doom_Launcher
 
                 else if (srcport_vers.Text == "Doom 64 (Steam-KEX)")
                 {
-                    // This edition only shows a warning and starts nothing; the close-on-start
-                    // check below still runs.
+                    // This edition only shows a warning and starts nothing, so the launcher
+                    // stays open.
                     steam_d64kex_mperror();
+                    return;
                 }
 
                 else
                 {
-                    // Other ports use "-join" instead of "-connect" and add netmodelab.Text. This
-                    // branch does not update last_cmdline.
+                    // Other ports use "-join" instead of "-connect" and add netmodelab.Text.
                     Process.Start(searchbox.Text, " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + " -join " + ipBox.Text + ":" + PortBox.Text + " " + netmodelab.Text + comandparabox.Text + " " + cmdlineparam.Text);
+                    last_cmdline.Text = searchbox.Text + " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + " -join " + ipBox.Text + ":" + PortBox.Text + " " + netmodelab.Text + comandparabox.Text + " " + cmdlineparam.Text;
                 }
 
                 // Reached only when no exception was thrown, so the launcher stays open if the
@@ -195,7 +196,7 @@ namespace Doom_Launcher
 			string text = "ソースポート" + comboBox1.Text + "は、指定されたフォルダに見つかりませんでした。\r\n" + searchbox.Text, text2 = "エラー";
 			if (toolStripDropDownButton1.Text == "File(&F)")
 			{
-				text = "Source port " + comboBox1.Text + "was not found in the specified folder. \r\n" + searchbox.Text;
+				text = "Source port " + comboBox1.Text + " was not found in the specified folder. \r\n" + searchbox.Text;
 				text2 = "Error";
 			}
 			MessageBox.Show(text, text2, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -279,13 +280,19 @@ namespace Doom_Launcher
 			label18.Text = "";
 			StartingMapBox.Items.Clear();
 			string filee = (IwadDir.Text + "\\" + iwadcombox.Text);
-			// Opening the file is not guarded, so a missing or locked file throws out of this
-			// handler.
-			FileStream fs = new FileStream(filee, FileMode.Open, FileAccess.Read, FileShare.Read);
-			MD5CryptoServiceProvider sha = new MD5CryptoServiceProvider();
-			byte[] checkaa = sha.ComputeHash(fs);
-			sha.Clear();
-			fs.Close();
+			// A missing or locked file gives no hash, and so the unknown game below.
+			byte[] checkaa = new byte[0];
+			try
+			{
+				FileStream fs = new FileStream(filee, FileMode.Open, FileAccess.Read, FileShare.Read);
+				MD5CryptoServiceProvider sha = new MD5CryptoServiceProvider();
+				checkaa = sha.ComputeHash(fs);
+				sha.Clear();
+				fs.Close();
+			}
+			catch (IOException)
+			{
+			}
 			StringBuilder se = new StringBuilder();
 			// Each byte becomes two lowercase hex digits (0x0a becomes "0a"), so the 16-byte hash
 			// gives the 32-character keys used in the cases below.
@@ -394,11 +401,11 @@ namespace Doom_Launcher
 
                 case "ae779722390ec32fa37b0d361f7d82f8":
 					gamename.Text = ("Shereware Heretic 1.2");
-					doom2warp();
+					sharewaredoomwarp();
 					break;
 				case "1e4cb4ef075ad344dd63971637307e04":
 					gamename.Text = ("Registered Heretic 1.2");
-					doom2warp();
+					doomregwarp();
 					break;
 				case "66d686b1ed6d35ff103f15dbd30e0341":
 					gamename.Text = ("Heretic:\r\nShadow of the Serpent Riders");

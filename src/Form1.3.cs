@@ -754,9 +754,10 @@ namespace Doom_Launcher
             try
             {
                 //クラスのインスタンスを作成
-                WebClient wc = new WebClient();
-                wc.DownloadFile(UpdateServer + "/ZDoom-Based-Engine-Launcher/master/Update/version.txt", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg");
-                wc.Dispose();
+                using (WebClient wc = new WebClient())
+                {
+                    wc.DownloadFile(UpdateServer + "/ZDoom-Based-Engine-Launcher/master/Update/version.txt", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg");
+                }
                 StreamReader sr = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\cv.sfg", Encoding.GetEncoding("Shift_JIS"));
                 //ファイルの内容を入力
                 string add = sr.ReadToEnd();
@@ -816,9 +817,10 @@ namespace Doom_Launcher
         }
         private void updatecheckdownload()
         {
-            WebClient wc = new WebClient();
-            wc.DownloadFile(UpdateServer + "/ZDBL/Update/Doom_Launcher_Updater.exe", zdel_location.Text + @"\Doom Launcher Updater.exe");
-            wc.Dispose();
+            using (WebClient wc = new WebClient())
+            {
+                wc.DownloadFile(UpdateServer + "/ZDBL/Update/Doom_Launcher_Updater.exe", zdel_location.Text + @"\Doom Launcher Updater.exe");
+            }
             Process.Start(zdel_location.Text + @"\Doom Launcher Updater.exe");
             Application.Exit();
         }

@@ -942,6 +942,7 @@ System.Environment.GetFolderPath(
                 // sav_folder.sfg holds the save folder path as plain text with no trailing
                 // newline. Any newline in it would end up inside every joined path.
                 string sav_folder_loc = sd.ReadToEnd();
+                sd.Close();
 
                 //選択されているセーブをテキストボックスに格納する
                 sav_dir_temp.Text = sav_folder_loc + "\\" + selectedfilename.Text;
@@ -1117,6 +1118,7 @@ System.Environment.GetFolderPath(
     + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\sav_folder.sfg");
 
                 string sav_folder_loc = sd.ReadToEnd();
+                sd.Close();
 
                 //指定フォルダから *.zds を検索
                 var zdsFileList =

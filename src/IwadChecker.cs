@@ -433,10 +433,11 @@ namespace Doom_Launcher
 
                     DirectoryInfo di = System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch");
 
-                    WebClient wc = new WebClient();
                     //パッチのダウンロード
-                    wc.DownloadFile(patchurl.Text, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\patch.zdblp");
-                    wc.Dispose();
+                    using (WebClient wc = new WebClient())
+                    {
+                        wc.DownloadFile(patchurl.Text, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\patch.zdblp");
+                    }
 
                     progressBar1.Value = 3;
                     progressBar1.Refresh();
@@ -451,18 +452,20 @@ namespace Doom_Launcher
                     }
                     progressinfo.Refresh();
 
-                    WebClient wc2 = new WebClient();
                     //ライセンスのダウンロード
-                    wc2.DownloadFile("https://iwadpatch.example/ZDBL/iwad_patch/LICENSE", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\LICENSE");
-                    wc2.Dispose();
+                    using (WebClient wc2 = new WebClient())
+                    {
+                        wc2.DownloadFile("https://iwadpatch.example/ZDBL/iwad_patch/LICENSE", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\LICENSE");
+                    }
 
                     progressBar1.Value = 5;
                     progressBar1.Refresh();
 
-                    WebClient wc3 = new WebClient();
                     //ソフトのダウンロード
-                    wc3.DownloadFile("https://iwadpatch.example/ZDBL/iwad_patch/bspatch.exe", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\bspatch.exe");
-                    wc3.Dispose();
+                    using (WebClient wc3 = new WebClient())
+                    {
+                        wc3.DownloadFile("https://iwadpatch.example/ZDBL/iwad_patch/bspatch.exe", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\bspatch.exe");
+                    }
 
                     progressBar1.Value = 8;
                     progressBar1.Refresh();
@@ -478,9 +481,27 @@ namespace Doom_Launcher
                     }
                     progressinfo.Refresh();
 
-                    Process p = System.Diagnostics.Process.Start(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\bspatch.exe", " " + mark.Text + IwadDir.Text + mark.Text + " " + mark.Text + iwadlocate.Text + @"\" + iwadname.Text + mark.Text + " " + mark.Text + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\patch.zdblp" + mark.Text);
-                    p.WaitForExit();
-                    
+                    using (Process p = System.Diagnostics.Process.Start(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\bspatch.exe", " " + mark.Text + IwadDir.Text + mark.Text + " " + mark.Text + iwadlocate.Text + @"\" + iwadname.Text + mark.Text + " " + mark.Text + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Masato59\ZDoom Based Engine Launching Software\Doom Launcher Config\Patch\patch.zdblp" + mark.Text))
+                    {
+                        p.WaitForExit();
+                        // The patcher ends with a non-zero code when it cannot apply the patch.
+                        if (p.ExitCode != 0)
+                        {
+                            progressBar1.Value = 0;
+                            if (groupBox1.Text == "Result")
+                            {
+                                progressinfo.Text = "Update Failed.";
+                                MessageBox.Show("The patch could not be applied.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                            else
+                            {
+                                progressinfo.Text = "アップデートに失敗しました。";
+                                MessageBox.Show("パッチを適用できませんでした。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                            return;
+                        }
+                    }
+
                     progressBar1.Value = 10;
                     progressBar1.Refresh();
 

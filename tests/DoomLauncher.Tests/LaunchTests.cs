@@ -32,7 +32,7 @@ namespace DoomLauncher.Tests
         [Fact]
         public void JoinAndHostStartTheEnginesNetworkLines()
         {
-            Launcher user = new Launcher().Settings(false, false, "Zandronum", "GZDoom 4.x");
+            Launcher user = new Launcher().Settings(false, false, "Zandronum", "GZDoom 4.x", "Doom 64 (Steam-KEX)");
             Form1 form = OpenReady();
             AddPwad(form, "a.wad");
             Get<ComboBox>(form, "gametypechex").SelectedIndex = 1;
@@ -42,17 +42,27 @@ namespace DoomLauncher.Tests
             Get<ComboBox>(form, "comboBox1").SelectedIndex = 1;
             Get<Button>(form, "StartGame").PerformClick();
             user.Launched(2);
+            string iwad = user.Iwads + "\\doom2.wad", a = user.Pwads + "\\a.wad";
+            Assert.Equal($"{user.Port} -iwad \"{iwad}\"  \"{a}\"  -join 127.0.0.1:5029  ", Get<TextBox>(form, "last_cmdline").Text);
             Get<ComboBox>(form, "gametypechex").SelectedIndex = 2;
             Get<CheckBox>(form, "deathmatchecbox").Checked = true;
             Get<Button>(form, "StartGame").PerformClick();
 
-            string iwad = user.Iwads + "\\doom2.wad", a = user.Pwads + "\\a.wad";
             Assert.Equal(new[]
             {
                 $"-iwad {iwad} {a} -connect 127.0.0.1:10666",
                 $"-iwad {iwad} {a} -join 127.0.0.1:5029",
                 $"-host 2 -port 5029 -deathmatch -iwad {iwad} {a} -nomonsters",
             }, user.Launched(3));
+
+            // The Steam-KEX edition has no multiplayer: it warns, starts nothing and stays open.
+            Get<ComboBox>(form, "comboBox1").SelectedIndex = 2;
+            Get<ComboBox>(form, "gametypechex").SelectedIndex = 1;
+            Get<CheckBox>(form, "Startsourceporttoclose").Checked = true;
+            var boxes = Answer(() => Get<Button>(form, "StartGame").PerformClick());
+            Assert.Equal("エラー|このバージョンのDoom 64 EXは、マルチプレイヤーをサポートしていません。", boxes.Single());
+            Assert.False(form.IsDisposed);
+            Assert.Equal(3, user.Launched(3).Length);
             form.Close();
         }
 
