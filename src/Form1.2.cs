@@ -114,8 +114,9 @@ namespace Doom_Launcher
                 else
                 {
                     // Other ports use "-join" instead of "-connect" and add netmodelab.Text.
-                    Process.Start(searchbox.Text, " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + " -join " + ipBox.Text + ":" + PortBox.Text + " " + netmodelab.Text + comandparabox.Text + " " + cmdlineparam.Text);
-                    last_cmdline.Text = searchbox.Text + " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + " -join " + ipBox.Text + ":" + PortBox.Text + " " + netmodelab.Text + comandparabox.Text + " " + cmdlineparam.Text;
+                    string line = " -iwad \"" + IwadDir.Text + "\\" + iwadcombox.Text + "\" " + pwadlisted.Text + " -join " + ipBox.Text + ":" + PortBox.Text + " " + netmodelab.Text + comandparabox.Text + " " + cmdlineparam.Text;
+                    Process.Start(searchbox.Text, line);
+                    last_cmdline.Text = searchbox.Text + line;
                 }
 
                 // Reached only when no exception was thrown, so the launcher stays open if the
