@@ -1068,7 +1068,7 @@ Environment.SpecialFolder.ApplicationData)
                         get_zds_refresh_event();
 
                     }
-
+                    return;
                 }
                 catch
                 {

@@ -83,6 +83,12 @@ namespace DoomLauncher.Tests
             Assert.Equal("", options.Text + info.Text);
             Assert.Null(picture.Image);
 
+            // A save deleted after the list was read is reported, and the list read again.
+            File.Delete(Path.Combine(user.Saves, "other.zds"));
+            Assert.Equal("ファイルが見つかりません", Answer(() => Choose(form, "other.zds")).Single().Split('|')[0]);
+            Assert.Equal(2, Get<ListBox>(form, "savedatalist").Items.Count);
+            Assert.Equal("", options.Text);
+
             Choose(form, "new.zds");
             Assert.True(Directory.Exists(Path.Combine(user.Config, "save_file_temp")));
             form.Close();
